@@ -1023,8 +1023,8 @@ namespace NEW_USP_SPI_I2C
                         if (bt_src.Text == "循环发送选中数据")
                         {
                             // Same scheme as SPI cycling: the rows are parsed once, the period is
-                            // read from the same txb_SendCycleTime box, there is a 20 ms minimum,
-                            // and the first tick comes after 500 ms.
+                            // read from the I2C page's own txb_cycleTime box, there is a 20 ms
+                            // minimum, and the first tick comes after 500 ms.
                             g_i2cCycleInterVal = 0;
                             g_I2cCycleIndex = 0; //解析i2c发送数据
                             for (int i = 0; i < 10; i++)
@@ -1034,7 +1034,7 @@ namespace NEW_USP_SPI_I2C
 
                             try
                             {
-                                g_i2cCycleInterVal = Convert.ToInt32(txb_SendCycleTime.Text.Substring(0, txb_SendCycleTime.Text.Length));
+                                g_i2cCycleInterVal = Convert.ToInt32(txb_cycleTime.Text.Substring(0, txb_cycleTime.Text.Length));
                             }
                             catch
                             {

@@ -1838,7 +1838,7 @@ namespace NEW_USP_SPI_I2C
             // 
             // cmb_i2cConditionF5
             // 
-            this.cmb_i2cConditionF5.DataBindings.Add(new System.Windows.Forms.Binding("Text", global::NEW_USP_SPI_I2C.Properties.Settings.Default, "cmb_nssSetB5", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cmb_i2cConditionF5.DataBindings.Add(new System.Windows.Forms.Binding("Text", global::NEW_USP_SPI_I2C.Properties.Settings.Default, "cmb_i2cConditionF5", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cmb_i2cConditionF5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmb_i2cConditionF5.FormattingEnabled = true;
             this.cmb_i2cConditionF5.Items.AddRange(new object[] {
@@ -1848,7 +1848,7 @@ namespace NEW_USP_SPI_I2C
             this.cmb_i2cConditionF5.Size = new System.Drawing.Size(72, 20);
             this.cmb_i2cConditionF5.TabIndex = 59;
             this.cmb_i2cConditionF5.Tag = "5";
-            this.cmb_i2cConditionF5.Text = global::NEW_USP_SPI_I2C.Properties.Settings.Default.cmb_nssSetB5;
+            this.cmb_i2cConditionF5.Text = global::NEW_USP_SPI_I2C.Properties.Settings.Default.cmb_i2cConditionF5;
             // 
             // txb_i2cData1
             // 
@@ -1888,7 +1888,7 @@ namespace NEW_USP_SPI_I2C
             // 
             // cmb_i2cConditionF3
             // 
-            this.cmb_i2cConditionF3.DataBindings.Add(new System.Windows.Forms.Binding("Text", global::NEW_USP_SPI_I2C.Properties.Settings.Default, "cmb_i2cConditionF4", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cmb_i2cConditionF3.DataBindings.Add(new System.Windows.Forms.Binding("Text", global::NEW_USP_SPI_I2C.Properties.Settings.Default, "cmb_i2cConditionF3", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cmb_i2cConditionF3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmb_i2cConditionF3.FormattingEnabled = true;
             this.cmb_i2cConditionF3.Items.AddRange(new object[] {
@@ -1898,7 +1898,7 @@ namespace NEW_USP_SPI_I2C
             this.cmb_i2cConditionF3.Size = new System.Drawing.Size(72, 20);
             this.cmb_i2cConditionF3.TabIndex = 51;
             this.cmb_i2cConditionF3.Tag = "3";
-            this.cmb_i2cConditionF3.Text = global::NEW_USP_SPI_I2C.Properties.Settings.Default.cmb_i2cConditionF4;
+            this.cmb_i2cConditionF3.Text = global::NEW_USP_SPI_I2C.Properties.Settings.Default.cmb_i2cConditionF3;
             // 
             // cmb_i2cConditionB2
             // 

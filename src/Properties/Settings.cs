@@ -462,6 +462,22 @@ namespace NEW_USP_SPI_I2C.Properties
 
         [global::System.Configuration.UserScopedSetting]
         [global::System.Configuration.DefaultSettingValue("")]
+        public string cmb_i2cConditionF3
+        {
+            get { return (string)this["cmb_i2cConditionF3"]; }
+            set { this["cmb_i2cConditionF3"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSetting]
+        [global::System.Configuration.DefaultSettingValue("")]
+        public string cmb_i2cConditionF5
+        {
+            get { return (string)this["cmb_i2cConditionF5"]; }
+            set { this["cmb_i2cConditionF5"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSetting]
+        [global::System.Configuration.DefaultSettingValue("")]
         public string cmb_i2cConditionB2
         {
             get { return (string)this["cmb_i2cConditionB2"]; }
