@@ -36,23 +36,37 @@ namespace NEW_USP_SPI_I2C.Tests
             answerer.Tick += (sender, e) => AnswerMessageBoxes(Messages);
             answerer.Start();
             Form = new newSpiI2c();
+            SerialEvents.RaiseTextChangedOnSelection(Form);
             Form.Show();
             Pump(50);
         }
 
-        /// <summary>Closes every open message box, keeping its text.</summary>
+        /// <summary>Presses the first button (OK, Yes) of every open message box, keeping its text.</summary>
         public static void AnswerMessageBoxes(List<string> messages)
         {
             foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
             {
-                messages.Add((string)box.GetType().GetField("msgbox_text", Members).GetValue(box));
-                box.Close();
+                messages.Add((string)Member(box, "msgbox_text"));
+                ((Button[])Member(box, "buttons"))[0].PerformClick();
             }
         }
 
         public T Get<T>(string name) where T : Control
         {
             return (T)Form.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>Brings the tab pages holding the control to the front, as a person does before using it.</summary>
+        public T Show<T>(string name) where T : Control
+        {
+            T control = Get<T>(name);
+            for (Control parent = control.Parent; parent != null; parent = parent.Parent)
+            {
+                if (parent is TabPage page)
+                    ((TabControl)page.Parent).SelectedTab = page;
+            }
+            Pump(10);
+            return control;
         }
 
         public string Log
@@ -63,6 +77,12 @@ namespace NEW_USP_SPI_I2C.Tests
         public SerialPort Port
         {
             get { return (SerialPort)Field("serialPort1"); }
+        }
+
+        /// <summary>The frames sent since the last call, as hex.</summary>
+        public string Sent()
+        {
+            return Frames.Hex(Adapter.Read());
         }
 
         public void Click(string button)
@@ -88,9 +108,13 @@ namespace NEW_USP_SPI_I2C.Tests
             return typeof(newSpiI2c).GetField(name, Members).GetValue(Form);
         }
 
+        /// <summary>A field of the target, declared by its class or a base class.</summary>
         public static object Member(object target, string name)
         {
-            return target.GetType().GetField(name, Members).GetValue(target);
+            Type type = target.GetType();
+            while (type.GetField(name, Members) == null)
+                type = type.BaseType;
+            return type.GetField(name, Members).GetValue(target);
         }
 
         public void Pump(int milliseconds)
@@ -225,9 +249,9 @@ namespace NEW_USP_SPI_I2C.Tests
             return frame.ToArray();
         }
 
-        public static string Hex(byte[] bytes)
+        public static string Hex(params byte[][] frames)
         {
-            return BitConverter.ToString(bytes).Replace('-', ' ');
+            return BitConverter.ToString(frames.SelectMany(f => f).ToArray()).Replace('-', ' ');
         }
     }
 }
