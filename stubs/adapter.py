@@ -105,9 +105,8 @@ class Adapter:
         ok = address == I2C_TARGET << 1
         if ok and data:
             self.word_address = data[0]
-            for b in data[1:]:
-                self.memory[self.word_address] = b
-                self.word_address = (self.word_address + 1) % 256
+            for i, b in enumerate(data[1:]):
+                self.memory[(self.word_address + i) % 256] = b
         return frame(0x14, [0 if ok else 1, count] + list(p[2:count + 2]))
 
     def i2c_read(self, p):
@@ -116,7 +115,6 @@ class Adapter:
         if p[0] != 0 or p[1] != (I2C_TARGET << 1) | 1:
             return frame(0x15, [p[0], p[1], 1, 0])
         data = [self.memory[(self.word_address + i) % 256] for i in range(length)]
-        self.word_address = (self.word_address + length) % 256
         return frame(0x15, [p[0], p[1], 0, length] + data)
 
     def receive(self, buf):

@@ -20,7 +20,12 @@ namespace SerialEventHost
         private static readonly MethodInfo onTextChanged = typeof(Control).GetMethod("OnTextChanged", BindingFlags.Instance | BindingFlags.NonPublic);
         private static readonly MethodInfo onDataReceived = typeof(SerialPort).GetMethod("OnDataReceived", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(SerialDataReceivedEventArgs) }, null);
 
-        /// <summary>Raises port's DataReceived when it is open and has bytes waiting.</summary>
+        /// <summary>
+        /// Raises port's DataReceived when it is open and has bytes waiting. Called on the UI
+        /// thread, it then holds that thread for 50 ms: a form that updates its controls from
+        /// another thread (as one that parses the received bytes on its own thread does) must not
+        /// do so while the UI thread paints, since Mono's controls, unlike Windows', break then.
+        /// </summary>
         public static void Raise(SerialPort port)
         {
             if (!port.IsOpen || port.BytesToRead == 0)
@@ -28,6 +33,7 @@ namespace SerialEventHost
             SerialDataReceivedEventArgs args = (SerialDataReceivedEventArgs)Activator.CreateInstance(typeof(SerialDataReceivedEventArgs),
                 BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { SerialData.Chars }, null);
             onDataReceived.Invoke(port, new object[] { args });
+            Thread.Sleep(50);
         }
 
         /// <summary>Makes each drop-down list under parent raise TextChanged when its selection changes.</summary>
@@ -41,7 +47,7 @@ namespace SerialEventHost
             }
         }
 
-        /// <summary>Every SerialPort field of the open forms, polled every 10 ms.</summary>
+        /// <summary>Every SerialPort field of the open forms, polled every 10 ms; events are raised on the form's UI thread.</summary>
         private static void Watch()
         {
             while (true)
@@ -53,8 +59,8 @@ namespace SerialEventHost
                     {
                         foreach (FieldInfo field in form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
                         {
-                            if (field.GetValue(form) is SerialPort port)
-                                Raise(port);
+                            if (field.GetValue(form) is SerialPort port && port.IsOpen && port.BytesToRead > 0)
+                                form.Invoke((MethodInvoker)(() => Raise(port)));
                         }
                     }
                 }
