@@ -44,10 +44,13 @@ namespace NEW_USP_SPI_I2C.Tests
         /// <summary>Presses the first button (OK, Yes) of every open message box, keeping its text.</summary>
         public static void AnswerMessageBoxes(List<string> messages)
         {
-            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToArray())
             {
+                Button first = ((Button[])Member(box, "buttons"))?[0];
+                if (first == null || !first.CanSelect)
+                    continue;
                 messages.Add((string)Member(box, "msgbox_text"));
-                ((Button[])Member(box, "buttons"))[0].PerformClick();
+                first.PerformClick();
             }
         }
 
@@ -140,7 +143,11 @@ namespace NEW_USP_SPI_I2C.Tests
             driver.Adapter = adapter;
             driver.Get<CheckBox>("chb_pause_getStatus").Checked = true;
             driver.Click("btn_SerialPortOpen");
-            Assert.True(driver.Port.IsOpen, string.Join(" ", driver.Messages));
+            if (!driver.Port.IsOpen)
+            {
+                driver.Dispose();
+                Assert.Fail("The port did not open: " + string.Join(" ", driver.Messages));
+            }
             return driver;
         }
 

@@ -19,11 +19,12 @@ namespace NEW_USP_SPI_I2C.Tests
             string port = null, nssFrame = null, conditionFrame = null;
             int tabs = 0;
             Exception failure = null;
+            newSpiI2c[] before = Application.OpenForms.OfType<newSpiI2c>().ToArray();
             Timer closer = new Timer { Interval = 200 };
             closer.Tick += (sender, e) =>
             {
                 closer.Stop();
-                newSpiI2c shown = Application.OpenForms.OfType<newSpiI2c>().Single();
+                newSpiI2c shown = Application.OpenForms.OfType<newSpiI2c>().Except(before).Single();
                 try
                 {
                     port = shown.Controls.Find("cmb_SerialPortIndex", true)[0].Text;
