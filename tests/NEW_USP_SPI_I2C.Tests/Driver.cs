@@ -5,10 +5,8 @@ using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
-using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using NEW_USP_SPI_I2C;
 using SerialEventHost;
 using Xunit;
 
@@ -42,7 +40,7 @@ namespace NEW_USP_SPI_I2C.Tests
         }
 
         /// <summary>Presses the first button (OK, Yes) of every open message box, keeping its text.</summary>
-        public static void AnswerMessageBoxes(List<string> messages)
+        private static void AnswerMessageBoxes(List<string> messages)
         {
             foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToArray())
             {
@@ -108,7 +106,7 @@ namespace NEW_USP_SPI_I2C.Tests
 
         public object Field(string name)
         {
-            return typeof(newSpiI2c).GetField(name, Members).GetValue(Form);
+            return Member(Form, name);
         }
 
         /// <summary>A field of the target, declared by its class or a base class.</summary>
@@ -132,8 +130,8 @@ namespace NEW_USP_SPI_I2C.Tests
         }
 
         /// <summary>
-        /// Lists "USB-SERIAL CH340 (COMn)" on a pseudo-terminal linked as COMn, refreshes the port
-        /// list and presses 打开串口. Status polling is paused, so only the frames a test causes
+        /// Starts the form with "USB-SERIAL CH340 (COMn)" listed, on a pseudo-terminal linked as
+        /// COMn, and presses 打开串口. Status polling is paused, so only the frames a test causes
         /// reach the adapter's end.
         /// </summary>
         public static Driver Open(string port = "COM7")
@@ -256,9 +254,14 @@ namespace NEW_USP_SPI_I2C.Tests
             return frame.ToArray();
         }
 
+        public static byte[] Join(params byte[][] frames)
+        {
+            return frames.SelectMany(f => f).ToArray();
+        }
+
         public static string Hex(params byte[][] frames)
         {
-            return BitConverter.ToString(frames.SelectMany(f => f).ToArray()).Replace('-', ' ');
+            return BitConverter.ToString(Join(frames)).Replace('-', ' ');
         }
     }
 }

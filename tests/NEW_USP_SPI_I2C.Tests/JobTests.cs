@@ -104,7 +104,7 @@ namespace NEW_USP_SPI_I2C.Tests
                 d.Call("t_task_Tick", null, EventArgs.Empty);
                 Assert.Equal(Hex(Make(0x01, 0x01), Make(0xA0), Make(0x02, 0x01), Make(0x03, 0x01), Make(0x12, 0x01)), d.Sent());
 
-                d.Reply(Hex2(Make(0x01, 1, 0x00, 0x08, 0x07), Make(0xA0, 7), Make(0x02, 1, 1, 2, 3), Make(0x03, 1, 0), Make(0x12, 1, 0, 3, 0x01, 0x50)));
+                d.Reply(Join(Make(0x01, 1, 0x00, 0x08, 0x07), Make(0xA0, 7), Make(0x02, 1, 1, 2, 3), Make(0x03, 1, 0), Make(0x12, 1, 0, 3, 0x01, 0x50)));
                 Assert.True(d.WaitFor(() => d.Get<Label>("lb_i2cAdd").Text == "150"));
                 Assert.Equal("460800", d.Get<Label>("lb_comBaud").Text);
                 Assert.Equal("7", d.Get<Label>("lb_version").Text);
@@ -115,11 +115,6 @@ namespace NEW_USP_SPI_I2C.Tests
                 Assert.Equal("主模式", d.Get<Label>("lb_i2cMasSla").Text);
                 Assert.Equal("400K", d.Get<Label>("lb_i2cFre").Text);
             }
-        }
-
-        private static byte[] Hex2(params byte[][] frames)
-        {
-            return frames.SelectMany(f => f).ToArray();
         }
 
         [Fact]
@@ -444,7 +439,7 @@ namespace NEW_USP_SPI_I2C.Tests
         {
             using (Driver d = Driver.Open())
             {
-                d.Reply(Hex2(Make(0x06, 1, 0x61), Make(0x0A, 1, 0x0A), Make(0x1A, 1, 0x1A), Make(0x1B, 2, 0x1B, 0x1C)));
+                d.Reply(Join(Make(0x06, 1, 0x61), Make(0x0A, 1, 0x0A), Make(0x1A, 1, 0x1A), Make(0x1B, 2, 0x1B, 0x1C)));
                 Assert.True(d.WaitFor(() => d.Log.Split('\n').Length == 5), d.Log);
                 Assert.Equal("0         SPI从接收     1  61 \r\n1         SPI从发送     1  0A \r\n2         I2C从发送     1  1A \r\n3         I2C从接收     2  1B 1C \r\n", d.Log);
             }

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 using Xunit;
 using static NEW_USP_SPI_I2C.Tests.Frames;
@@ -32,8 +31,8 @@ namespace NEW_USP_SPI_I2C.Tests
                 badCheck[6] ^= 0xFF;
                 byte[] unchecked0 = { 0x55, 0xAA, 0x08, 0x00, 0xA0, 5, 0x00, 0x5A };
                 byte[] inner = Make(0xA0, 6);
-                byte[] badTrailer = new byte[] { 0x55, 0xAA, 0x0F }.Concat(inner).Concat(new byte[4]).ToArray();
-                d.Reply(badCheck.Concat(unchecked0).Concat(badTrailer).ToArray());
+                byte[] badTrailer = Join(new byte[] { 0x55, 0xAA, 0x0F }, inner, new byte[4]);
+                d.Reply(Join(badCheck, unchecked0, badTrailer));
                 Assert.True(d.WaitFor(() => d.Get<Label>("lb_version").Text == "6"));
                 Assert.Equal("接收: " + Hex(unchecked0) + " \r\n接收: " + Hex(inner) + " \r\n", d.Log);
 
