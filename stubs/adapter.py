@@ -45,11 +45,11 @@ class Adapter:
         self.power_on()
 
     def power_on(self):
-        self.spi = [0, 0, 0]        # master/slave, mode, clock divider (the form's combo indices)
-        self.nss = 1
-        self.i2c = [0, 5, 0, 0]     # master/slave, speed index, address high, address low
-        self.spi_slave_data = b""
-        self.i2c_slave_data = b""
+        # Settings by command: 02 SPI master/slave, mode, clock divider (the form's combo indices);
+        # 03 NSS level; 12 I2C master/slave, speed index, address high, address low.
+        self.settings = {0x02: [0, 0, 0], 0x03: [1], 0x12: [0, 5, 0, 0]}
+        # Slave-send data by the command that reads it: 08 SPI, 18 I2C (07 and 17 set it).
+        self.slave_data = {0x08: [], 0x18: []}
         self.memory = bytearray(256)
         self.word_address = 0
 
@@ -67,31 +67,18 @@ class Adapter:
             return frame(0xA1, [PRO_VERSION])
         if cmd == 0xF0:
             return frame(0xF0, SERIAL_NUMBER)
-        if cmd == 0x02:
+        if cmd in self.settings:
+            kept = self.settings[cmd]
             if p[0] == 0:
-                self.spi = list(p[1:4])
+                kept[:] = p[1:1 + len(kept)]
                 return None
-            return frame(0x02, [1] + self.spi)
-        if cmd == 0x03:
-            if p[0] == 0:
-                self.nss = p[1]
-                return None
-            return frame(0x03, [1, self.nss])
-        if cmd == 0x12:
-            if p[0] == 0:
-                self.i2c = list(p[1:5])
-                return None
-            return frame(0x12, [1] + self.i2c)
+            return frame(cmd, [1] + kept)
         if cmd == 0x04:
             return frame(0x05, p[:p[0] + 1])
-        if cmd == 0x07:
-            self.spi_slave_data = bytes(p[1:p[0] + 1])
-        elif cmd == 0x08:
-            return frame(0x09, [len(self.spi_slave_data)] + list(self.spi_slave_data))
-        elif cmd == 0x17:
-            self.i2c_slave_data = bytes(p[1:p[0] + 1])
-        elif cmd == 0x18:
-            return frame(0x19, [len(self.i2c_slave_data)] + list(self.i2c_slave_data))
+        if cmd + 1 in self.slave_data:
+            self.slave_data[cmd + 1] = p[1:p[0] + 1]
+        elif cmd in self.slave_data:
+            return frame(cmd + 1, [len(self.slave_data[cmd])] + self.slave_data[cmd])
         elif cmd == 0x14:
             return self.i2c_write(p)
         elif cmd == 0x15:
