@@ -358,9 +358,7 @@ namespace NEW_USP_SPI_I2C
                     {
                         SaveFileDialog saveFileDialog = new SaveFileDialog();
 
-                        // Text on a TextBox is never null, so an empty log still reaches the save
-                        // dialog.
-                        if (txb_DataShow.Text == null)
+                        if (txb_DataShow.Text == "")
                         {
                             MessageBox.Show("没有数据");
                             return;

@@ -378,11 +378,6 @@ namespace NEW_USP_SPI_I2C.Tests
             {
                 SpiRow(d, 0, 0, "AA", 1);
                 d.Click("btn_spiSend0");
-                d.Click("btn_ClearData");
-                Assert.Equal("", d.Log);
-                d.Click("btn_spiSend0");
-                Assert.Equal("0         SPI主发送     1  AA \r\n", d.Log);
-
                 string file = Path.GetFullPath("log.txt");
                 File.WriteAllText(file, "before\r\n");
                 Timer saver = new Timer { Interval = 1500 };
@@ -391,12 +386,17 @@ namespace NEW_USP_SPI_I2C.Tests
                     Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
                     if (dialog == null)
                         return;
-                    saver.Stop();
                     object fileDialog = Driver.Member(dialog, "owner");
                     ((ComboBox)Driver.Member(fileDialog, "fileNameComboBox")).Text = file;
                     ((Button)Driver.Member(fileDialog, "openSaveButton")).PerformClick();
                 };
                 saver.Start();
+                d.Click("btn_ClearData");
+                Assert.Equal("", d.Log);
+                d.Click("btn_SaveTxt");
+                Assert.Equal(new[] { "没有数据" }, d.Messages);
+                d.Click("btn_spiSend0");
+                Assert.Equal("0         SPI主发送     1  AA \r\n", d.Log);
                 d.Click("btn_SaveTxt");
                 saver.Dispose();
                 d.Pump(100);
