@@ -388,7 +388,8 @@ namespace NEW_USP_SPI_I2C
                     for (int index = 0; index < frameLen; ++index)
                         frame[index] = this.c_comReceive.Buf[(this.c_comReceive.pRead + index) % this.c_comReceive.MaxLength];
                     bool valid = false;
-                    if (frame[frameLen - 1] == 90)
+                    // A zero length byte is no frame: it is rejected like a bad trailer.
+                    if (frameLen > 0 && frame[frameLen - 1] == 90)
                     {
                         // A zero in frame[3] skips the checksum. Only the 90 trailer is then
                         // checked.

@@ -32,7 +32,8 @@ namespace NEW_USP_SPI_I2C.Tests
                 byte[] unchecked0 = { 0x55, 0xAA, 0x08, 0x00, 0xA0, 5, 0x00, 0x5A };
                 byte[] inner = Make(0xA0, 6);
                 byte[] badTrailer = Join(new byte[] { 0x55, 0xAA, 0x0F }, inner, new byte[4]);
-                d.Reply(Join(badCheck, unchecked0, badTrailer));
+                byte[] zeroLength = { 0x55, 0xAA, 0x00 };
+                d.Reply(Join(zeroLength, badCheck, unchecked0, badTrailer));
                 Assert.True(d.WaitFor(() => d.Get<Label>("lb_version").Text == "6"));
                 Assert.Equal("接收: " + Hex(unchecked0) + " \r\n接收: " + Hex(inner) + " \r\n", d.Log);
 
