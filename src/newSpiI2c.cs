@@ -496,11 +496,12 @@ namespace NEW_USP_SPI_I2C
                                 StringBuilder stringBuilder = new StringBuilder();
                                 // A first address byte of the form 11110xx (mask 248 selects the
                                 // top five bits) marks a 10-bit I2C address. It occupies two
-                                // bytes; a 7-bit address occupies one. Shifting right by one drops
-                                // the R/W bit.
+                                // bytes, its top two bits before the R/W bit of the first and the
+                                // low eight in the second; a 7-bit address occupies one. Shifting
+                                // right by one drops the R/W bit.
                                 if ((frame[7] & 248) == 240)
                                 {
-                                    stringBuilder.Append("10位地址(0x" + (240 + frame[8]).ToString("X").PadLeft(3, '0') + ")  ");
+                                    stringBuilder.Append("10位地址(0x" + (((frame[7] >> 1) & 3) * 256 + frame[8]).ToString("X").PadLeft(3, '0') + ")  ");
                                     addressLen = 2;
                                 }
                                 else
@@ -529,7 +530,7 @@ namespace NEW_USP_SPI_I2C
                                 // frame[7] and the count in frame[8]. Data bytes are shown only
                                 // when the status is 0.
                                 if ((frame[5] & 248) == 240)
-                                    stringBuilder.Append("10位地址(0x" + (240 + frame[6]).ToString("X").PadLeft(3, '0') + ")  ");
+                                    stringBuilder.Append("10位地址(0x" + (((frame[5] >> 1) & 3) * 256 + frame[6]).ToString("X").PadLeft(3, '0') + ")  ");
                                 else
                                     stringBuilder.Append(" 7位地址(0x" + (frame[6] >> 1).ToString("X").PadLeft(2, '0') + ")   ");
                                 stringBuilder.Append(frame[8].ToString().PadLeft(3, ' ') + "  ");

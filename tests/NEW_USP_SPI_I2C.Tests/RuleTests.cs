@@ -174,9 +174,9 @@ namespace NEW_USP_SPI_I2C.Tests
                 Assert.Equal(Hex(Make(0x13, 0), Make(0x14, 0, 3, 0xF0, 0x01, 0xAA), Make(0x13, 1), Make(0x13, 0), Make(0x15, 0xF1, 0x01, 0x05), Make(0x13, 1)), d.Sent());
 
                 d.Reply(Make(0x14, 0, 3, 0xF0, 0x01, 0xAA));
-                Assert.True(d.WaitFor(() => d.Log.Contains("I2C主发送   10位地址(0x0F1)    1  AA (成功)")), d.Log);
+                Assert.True(d.WaitFor(() => d.Log.Contains("I2C主发送   10位地址(0x001)    1  AA (成功)")), d.Log);
                 d.Reply(Make(0x15, 0xF1, 0x01, 1, 5));
-                Assert.True(d.WaitFor(() => d.Log.Contains("I2C主接收   10位地址(0x0F1)    5  (失败)")), d.Log);
+                Assert.True(d.WaitFor(() => d.Log.Contains("I2C主接收   10位地址(0x001)    5  (失败)")), d.Log);
             }
         }
 
