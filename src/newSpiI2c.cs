@@ -243,8 +243,6 @@ namespace NEW_USP_SPI_I2C
 
         private void newSpiI2c_Load(object sender, EventArgs e)
         {
-            // Lets ComProcess update controls from its own thread without an exception.
-            Control.CheckForIllegalCrossThreadCalls = false;
             this.SerialPortFresh();
             // Background thread, so it does not keep the process alive after the form closes.
             new Thread(new ThreadStart(this.ComProcess))
@@ -353,8 +351,7 @@ namespace NEW_USP_SPI_I2C
 
         /// <summary>
         /// Background parser for incoming frames. It reads only pRead; pWrite is advanced
-        /// elsewhere. It writes to controls directly from this thread, which works only because the
-        /// Load handler turns off cross-thread checks.
+        /// elsewhere. It hands each accepted frame to the UI thread to update the controls.
         /// </summary>
         private void ComProcess()
         {
@@ -415,169 +412,181 @@ namespace NEW_USP_SPI_I2C
                     // pRead advances past the frame only after it is accepted.
                     this.c_comReceive.pRead += frameLen;
                     this.c_comReceive.pRead %= this.c_comReceive.MaxLength;
-                    if (this.chb_displayDebugRece.Checked)
+                    // The UI thread, which owns the controls, shows the frame; this thread waits for
+                    // it before it reuses the frame buffer, and ends once the form's window is gone.
+                    try
                     {
-                        StringBuilder stringBuilder = new StringBuilder();
-                        for (int index = 0; index < frameLen; ++index)
-                            stringBuilder.Append(frame[index].ToString("X").PadLeft(2, '0') + " ");
-                        this.txb_DataShow.AppendText("接收: " + stringBuilder + "\r\n");
+                        this.Invoke(new MethodInvoker(delegate
+                        {
+                            if (this.chb_displayDebugRece.Checked)
+                            {
+                                StringBuilder stringBuilder = new StringBuilder();
+                                for (int index = 0; index < frameLen; ++index)
+                                    stringBuilder.Append(frame[index].ToString("X").PadLeft(2, '0') + " ");
+                                this.txb_DataShow.AppendText("接收: " + stringBuilder + "\r\n");
+                            }
+                            // frame[4] is the command code, and it picks how the payload is decoded.
+                            switch (frame[4])
+                            {
+                                case 1:
+                                    // frame[5] == 1 marks a reply that carries data. The baud rate comes
+                                    // back as three bytes, least significant first; e.g. 00 C2 01 gives
+                                    // 0x01C200 = 115200.
+                                    if (frame[5] == 1)
+                                        this.lb_comBaud.Text = (frame[6] + (frame[7] << 8) + (frame[8] << 16)).ToString();
+                                    break;
+                                case 2:
+                                    if (frame[5] != 1)
+                                        break;
+                                    try
+                                    {
+                                        // The reply bytes are indices into the same combo lists used for
+                                        // setting the mode. An index out of range throws and is swallowed,
+                                        // leaving the labels as they were.
+                                        this.lb_spiMasSla.Text = this.cmb_spiMasSla.Items[frame[6]].ToString();
+                                        this.lb_spiComMode.Text = this.cmb_spiComMode.Items[frame[7]].ToString();
+                                        this.lb_spiFre.Text = this.cmb_spiFre.Items[frame[8]].ToString();
+                                    }
+                                    catch
+                                    {
+                                    }
+                                    break;
+                                case 3:
+                                    if (frame[5] != 1)
+                                        break;
+                                    try
+                                    {
+                                        this.lb_spiNssLev.Text = frame[6].ToString();
+                                    }
+                                    catch
+                                    {
+                                    }
+                                    break;
+                                case 5:
+                                    if (!this.chb_notDisRece.Checked)
+                                        this.ShowDataLine("SPI主接收   ", frame);
+                                    break;
+                                case 6:
+                                    if (!this.chb_notDisRece.Checked)
+                                        this.ShowDataLine("SPI从接收   ", frame);
+                                    break;
+                                case 9:
+                                    this.ShowSlaveSendConfig(this.txb_spiGetSlaveSendCfg, frame);
+                                    break;
+                                case 10:
+                                    if (!this.chb_notDisSend.Checked)
+                                        this.ShowDataLine("SPI从发送   ", frame);
+                                    break;
+                                case 18:
+                                    if (frame[5] != 1)
+                                        break;
+                                    try
+                                    {
+                                        this.lb_i2cMasSla.Text = this.cmb_i2cMasSla.Items[frame[6]].ToString();
+                                        this.lb_i2cFre.Text = this.cmb_i2cBaud.Items[frame[7]].ToString();
+                                        // The address comes back high byte first.
+                                        this.lb_i2cAdd.Text = (frame[8] * 256 + frame[9]).ToString("X");
+                                    }
+                                    catch
+                                    {
+                                    }
+                                    break;
+                                case 20:
+                                    if (!this.chb_notDisSend.Checked)
+                                    {
+                                        string[] strArray = new string[2] { "(成功)", "(失败)" };
+                                        int addressLen = 0;
+                                        StringBuilder stringBuilder = new StringBuilder();
+                                        // A first address byte of the form 11110xx (mask 248 selects the
+                                        // top five bits) marks a 10-bit I2C address. It occupies two
+                                        // bytes, its top two bits before the R/W bit of the first and the
+                                        // low eight in the second; a 7-bit address occupies one. Shifting
+                                        // right by one drops the R/W bit.
+                                        if ((frame[7] & 248) == 240)
+                                        {
+                                            stringBuilder.Append("10位地址(0x" + (((frame[7] >> 1) & 3) * 256 + frame[8]).ToString("X").PadLeft(3, '0') + ")  ");
+                                            addressLen = 2;
+                                        }
+                                        else
+                                        {
+                                            stringBuilder.Append(" 7位地址(0x" + (frame[7] >> 1).ToString("X").PadLeft(2, '0') + ")   ");
+                                            addressLen = 1;
+                                        }
+                                        // frame[6] counts the address bytes together with the data bytes,
+                                        // so the address length is subtracted to get the data count.
+                                        stringBuilder.Append((frame[6] - addressLen).ToString().PadLeft(3, ' ') + "  ");
+                                        for (int index = 0; index < frame[6] - addressLen; ++index)
+                                            stringBuilder.Append(frame[7 + addressLen + index].ToString("X").PadLeft(2, '0') + " ");
+                                        // frame[5] is the result: 0 means success, 1 failure. Any other
+                                        // value would index past the two-entry array and throw on this
+                                        // thread.
+                                        this.txb_DataShow.AppendText(this.displayIndex.ToString().PadRight(10, ' ') + "I2C主发送   " + stringBuilder + strArray[frame[5]] + "\r\n");
+                                        ++this.displayIndex;
+                                    }
+                                    break;
+                                case 21:
+                                    if (!this.chb_notDisRece.Checked)
+                                    {
+                                        string[] strArray = new string[2] { "(成功)", "(失败)" };
+                                        StringBuilder stringBuilder = new StringBuilder();
+                                        // In this reply the address starts at frame[6], the status is in
+                                        // frame[7] and the count in frame[8]. Data bytes are shown only
+                                        // when the status is 0.
+                                        if ((frame[5] & 248) == 240)
+                                            stringBuilder.Append("10位地址(0x" + (((frame[5] >> 1) & 3) * 256 + frame[6]).ToString("X").PadLeft(3, '0') + ")  ");
+                                        else
+                                            stringBuilder.Append(" 7位地址(0x" + (frame[6] >> 1).ToString("X").PadLeft(2, '0') + ")   ");
+                                        stringBuilder.Append(frame[8].ToString().PadLeft(3, ' ') + "  ");
+                                        if (frame[7] == 0)
+                                        {
+                                            for (int index = 0; index < frame[8]; ++index)
+                                                stringBuilder.Append(frame[9 + index].ToString("X").PadLeft(2, '0') + " ");
+                                        }
+                                        this.txb_DataShow.AppendText(this.displayIndex.ToString().PadRight(10, ' ') + "I2C主接收   " + stringBuilder + strArray[frame[7]] + "\r\n");
+                                        ++this.displayIndex;
+                                    }
+                                    break;
+                                case 25:
+                                    this.ShowSlaveSendConfig(this.txb_i2cSalveSendGet, frame);
+                                    break;
+                                case 26:
+                                    if (!this.chb_notDisSend.Checked)
+                                        this.ShowDataLine("I2C从发送   ", frame);
+                                    break;
+                                case 27:
+                                    if (!this.chb_notDisRece.Checked)
+                                        this.ShowDataLine("I2C从接收   ", frame);
+                                    break;
+                                case 160:
+                                    this.lb_version.Text = frame[5].ToString();
+                                    break;
+                                case 161:
+                                    string[] versionNames = new string[2] { "标准版本", "专业版本" };
+                                    try
+                                    {
+                                        // Values other than 0 or 1 throw and are swallowed, leaving the
+                                        // label unchanged.
+                                        this.lb_isProVersion.Text = versionNames[frame[5]];
+                                    }
+                                    catch
+                                    {
+                                    }
+                                    break;
+                                case 240:
+                                    this.txb_serialNum.Text = "";
+                                    // The serial number is a fixed 12 bytes starting at frame[5]. The
+                                    // frame length is not checked against this.
+                                    for (byte index = 0; index < 12; ++index)
+                                        this.txb_serialNum.AppendText(frame[5 + index].ToString("X").PadLeft(2, '0'));
+                                    break;
+                                default:
+                                    break;
+                            }
+                        }));
                     }
-                    // frame[4] is the command code, and it picks how the payload is decoded.
-                    switch (frame[4])
+                    catch (InvalidOperationException)
                     {
-                        case 1:
-                            // frame[5] == 1 marks a reply that carries data. The baud rate comes
-                            // back as three bytes, least significant first; e.g. 00 C2 01 gives
-                            // 0x01C200 = 115200.
-                            if (frame[5] == 1)
-                                this.lb_comBaud.Text = (frame[6] + (frame[7] << 8) + (frame[8] << 16)).ToString();
-                            break;
-                        case 2:
-                            if (frame[5] != 1)
-                                break;
-                            try
-                            {
-                                // The reply bytes are indices into the same combo lists used for
-                                // setting the mode. An index out of range throws and is swallowed,
-                                // leaving the labels as they were.
-                                this.lb_spiMasSla.Text = this.cmb_spiMasSla.Items[frame[6]].ToString();
-                                this.lb_spiComMode.Text = this.cmb_spiComMode.Items[frame[7]].ToString();
-                                this.lb_spiFre.Text = this.cmb_spiFre.Items[frame[8]].ToString();
-                            }
-                            catch
-                            {
-                            }
-                            break;
-                        case 3:
-                            if (frame[5] != 1)
-                                break;
-                            try
-                            {
-                                this.lb_spiNssLev.Text = frame[6].ToString();
-                            }
-                            catch
-                            {
-                            }
-                            break;
-                        case 5:
-                            if (!this.chb_notDisRece.Checked)
-                                this.ShowDataLine("SPI主接收   ", frame);
-                            break;
-                        case 6:
-                            if (!this.chb_notDisRece.Checked)
-                                this.ShowDataLine("SPI从接收   ", frame);
-                            break;
-                        case 9:
-                            this.ShowSlaveSendConfig(this.txb_spiGetSlaveSendCfg, frame);
-                            break;
-                        case 10:
-                            if (!this.chb_notDisSend.Checked)
-                                this.ShowDataLine("SPI从发送   ", frame);
-                            break;
-                        case 18:
-                            if (frame[5] != 1)
-                                break;
-                            try
-                            {
-                                this.lb_i2cMasSla.Text = this.cmb_i2cMasSla.Items[frame[6]].ToString();
-                                this.lb_i2cFre.Text = this.cmb_i2cBaud.Items[frame[7]].ToString();
-                                // The address comes back high byte first.
-                                this.lb_i2cAdd.Text = (frame[8] * 256 + frame[9]).ToString("X");
-                            }
-                            catch
-                            {
-                            }
-                            break;
-                        case 20:
-                            if (!this.chb_notDisSend.Checked)
-                            {
-                                string[] strArray = new string[2] { "(成功)", "(失败)" };
-                                int addressLen = 0;
-                                StringBuilder stringBuilder = new StringBuilder();
-                                // A first address byte of the form 11110xx (mask 248 selects the
-                                // top five bits) marks a 10-bit I2C address. It occupies two
-                                // bytes, its top two bits before the R/W bit of the first and the
-                                // low eight in the second; a 7-bit address occupies one. Shifting
-                                // right by one drops the R/W bit.
-                                if ((frame[7] & 248) == 240)
-                                {
-                                    stringBuilder.Append("10位地址(0x" + (((frame[7] >> 1) & 3) * 256 + frame[8]).ToString("X").PadLeft(3, '0') + ")  ");
-                                    addressLen = 2;
-                                }
-                                else
-                                {
-                                    stringBuilder.Append(" 7位地址(0x" + (frame[7] >> 1).ToString("X").PadLeft(2, '0') + ")   ");
-                                    addressLen = 1;
-                                }
-                                // frame[6] counts the address bytes together with the data bytes,
-                                // so the address length is subtracted to get the data count.
-                                stringBuilder.Append((frame[6] - addressLen).ToString().PadLeft(3, ' ') + "  ");
-                                for (int index = 0; index < frame[6] - addressLen; ++index)
-                                    stringBuilder.Append(frame[7 + addressLen + index].ToString("X").PadLeft(2, '0') + " ");
-                                // frame[5] is the result: 0 means success, 1 failure. Any other
-                                // value would index past the two-entry array and throw on this
-                                // thread.
-                                this.txb_DataShow.AppendText(this.displayIndex.ToString().PadRight(10, ' ') + "I2C主发送   " + stringBuilder + strArray[frame[5]] + "\r\n");
-                                ++this.displayIndex;
-                            }
-                            break;
-                        case 21:
-                            if (!this.chb_notDisRece.Checked)
-                            {
-                                string[] strArray = new string[2] { "(成功)", "(失败)" };
-                                StringBuilder stringBuilder = new StringBuilder();
-                                // In this reply the address starts at frame[6], the status is in
-                                // frame[7] and the count in frame[8]. Data bytes are shown only
-                                // when the status is 0.
-                                if ((frame[5] & 248) == 240)
-                                    stringBuilder.Append("10位地址(0x" + (((frame[5] >> 1) & 3) * 256 + frame[6]).ToString("X").PadLeft(3, '0') + ")  ");
-                                else
-                                    stringBuilder.Append(" 7位地址(0x" + (frame[6] >> 1).ToString("X").PadLeft(2, '0') + ")   ");
-                                stringBuilder.Append(frame[8].ToString().PadLeft(3, ' ') + "  ");
-                                if (frame[7] == 0)
-                                {
-                                    for (int index = 0; index < frame[8]; ++index)
-                                        stringBuilder.Append(frame[9 + index].ToString("X").PadLeft(2, '0') + " ");
-                                }
-                                this.txb_DataShow.AppendText(this.displayIndex.ToString().PadRight(10, ' ') + "I2C主接收   " + stringBuilder + strArray[frame[7]] + "\r\n");
-                                ++this.displayIndex;
-                            }
-                            break;
-                        case 25:
-                            this.ShowSlaveSendConfig(this.txb_i2cSalveSendGet, frame);
-                            break;
-                        case 26:
-                            if (!this.chb_notDisSend.Checked)
-                                this.ShowDataLine("I2C从发送   ", frame);
-                            break;
-                        case 27:
-                            if (!this.chb_notDisRece.Checked)
-                                this.ShowDataLine("I2C从接收   ", frame);
-                            break;
-                        case 160:
-                            this.lb_version.Text = frame[5].ToString();
-                            break;
-                        case 161:
-                            string[] versionNames = new string[2] { "标准版本", "专业版本" };
-                            try
-                            {
-                                // Values other than 0 or 1 throw and are swallowed, leaving the
-                                // label unchanged.
-                                this.lb_isProVersion.Text = versionNames[frame[5]];
-                            }
-                            catch
-                            {
-                            }
-                            break;
-                        case 240:
-                            this.txb_serialNum.Text = "";
-                            // The serial number is a fixed 12 bytes starting at frame[5]. The
-                            // frame length is not checked against this.
-                            for (byte index = 0; index < 12; ++index)
-                                this.txb_serialNum.AppendText(frame[5 + index].ToString("X").PadLeft(2, '0'));
-                            break;
-                        default:
-                            break;
+                        return;
                     }
                 }
                 while (this.ComPendingLength() >= 7);

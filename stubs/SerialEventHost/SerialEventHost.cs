@@ -20,12 +20,7 @@ namespace SerialEventHost
         private static readonly MethodInfo onTextChanged = typeof(Control).GetMethod("OnTextChanged", BindingFlags.Instance | BindingFlags.NonPublic);
         private static readonly MethodInfo onDataReceived = typeof(SerialPort).GetMethod("OnDataReceived", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(SerialDataReceivedEventArgs) }, null);
 
-        /// <summary>
-        /// Raises port's DataReceived when it is open and has bytes waiting. Called on the UI
-        /// thread, it then holds that thread for 50 ms: a form that updates its controls from
-        /// another thread (as one that parses the received bytes on its own thread does) must not
-        /// do so while the UI thread paints, since Mono's controls, unlike Windows', break then.
-        /// </summary>
+        /// <summary>Raises port's DataReceived when it is open and has bytes waiting.</summary>
         public static void Raise(SerialPort port)
         {
             if (!port.IsOpen || port.BytesToRead == 0)
@@ -33,7 +28,6 @@ namespace SerialEventHost
             SerialDataReceivedEventArgs args = (SerialDataReceivedEventArgs)Activator.CreateInstance(typeof(SerialDataReceivedEventArgs),
                 BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { SerialData.Chars }, null);
             onDataReceived.Invoke(port, new object[] { args });
-            Thread.Sleep(50);
         }
 
         /// <summary>Makes each drop-down list under parent raise TextChanged when its selection changes.</summary>

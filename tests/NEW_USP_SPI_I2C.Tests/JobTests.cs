@@ -439,8 +439,11 @@ namespace NEW_USP_SPI_I2C.Tests
         {
             using (Driver d = Driver.Open())
             {
+                bool offTheUiThread = false;
+                d.Get<TextBox>("txb_DataShow").TextChanged += (sender, e) => offTheUiThread |= d.Form.InvokeRequired;
                 d.Reply(Join(Make(0x06, 1, 0x61), Make(0x0A, 1, 0x0A), Make(0x1A, 1, 0x1A), Make(0x1B, 2, 0x1B, 0x1C)));
                 Assert.True(d.WaitFor(() => d.Log.Split('\n').Length == 5), d.Log);
+                Assert.False(offTheUiThread);
                 Assert.Equal("0         SPI从接收     1  61 \r\n1         SPI从发送     1  0A \r\n2         I2C从发送     1  1A \r\n3         I2C从接收     2  1B 1C \r\n", d.Log);
             }
         }
