@@ -224,8 +224,8 @@ namespace NEW_USP_SPI_I2C
                         // First a space is inserted after every one or two hex digits, then whole
                         // hex tokens are taken. "A1B2C" becomes "A1 B2 C", giving 0xA1 0xB2 0x0C.
                         // Other characters only act as separators.
-                        MatchCollection m = System.Text.RegularExpressions.Regex.Matches(
-                            System.Text.RegularExpressions.Regex.Replace(txb_i2cSalveSendSet.Text, "[0-9a-fA-F][0-9a-fA-F]{0,1}", "$0 "), @"\b[0-9a-fA-F]+\b");
+                        MatchCollection m = Regex.Matches(
+                            Regex.Replace(txb_i2cSalveSendSet.Text, "[0-9a-fA-F][0-9a-fA-F]{0,1}", "$0 "), @"\b[0-9a-fA-F]+\b");
 
                         List<byte> sendData = new List<byte>();
 
@@ -250,7 +250,7 @@ namespace NEW_USP_SPI_I2C
                         caculateXORAndLen(sendBuff, (byte)(6 + sendData.Count + 1 + 1));
 
                         // The log line is written only when the send call reports success.
-                        if (seriportSendOrDispalyDebug(sendBuff, 0, (int)(6 + sendData.Count + 1 + 1)))
+                        if (seriportSendOrDispalyDebug(sendBuff, 0, 6 + sendData.Count + 1 + 1))
                         {
                             txb_DataShow.AppendText(displayIndex.ToString().PadRight(10, ' ') + "I2C配置从发送数据，长度：" + sendData.Count.ToString().PadLeft(3, ' ') + "\r\n");
                             displayIndex++;

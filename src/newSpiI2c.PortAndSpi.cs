@@ -107,7 +107,7 @@ namespace NEW_USP_SPI_I2C
                 case "reset":
                     {
                         //发送命令，复位芯片                     
-                        byte[] buffReset ={(byte)0x55, (byte)0xAA, (byte)0x00, (byte)0x01, (byte)0xEE, (byte)0xAA, (byte)0xBB, (byte)0xCC, (byte)0xDD, (byte)0xEE, (byte)0x00, (byte)0x5A };
+                        byte[] buffReset ={0x55, 0xAA, 0x00, 0x01, 0xEE, 0xAA, 0xBB, 0xCC, 0xDD, 0xEE, 0x00, 0x5A };
                         // The frame is built with its full length; caculateXORAndLen is given that
                         // length so it can fill in the length and check fields before the send.
                         caculateXORAndLen(buffReset, (byte)buffReset.Length);
@@ -301,21 +301,21 @@ namespace NEW_USP_SPI_I2C
             if (!serialPort1.IsOpen) return;
 
             //获取主从机 呼叫的通讯模式 配置
-            byte[] sendF ={(byte)0x55, (byte)0xAA, (byte)0x00, (byte)0x01, (byte)0x01, (byte)0x01, 
-                          (byte)0xf9, (byte)0x5a };
-            byte[] getSlaveCfg = { (byte)0x55, (byte)0xAA, (byte)0x00, (byte)0x01, (byte)0xa0, 
-                           (byte)0xf9, (byte)0x5a};
+            byte[] sendF ={0x55, 0xAA, 0x00, 0x01, 0x01, 0x01, 
+                          0xf9, 0x5a };
+            byte[] getSlaveCfg = { 0x55, 0xAA, 0x00, 0x01, 0xa0, 
+                           0xf9, 0x5a};
 
             //获取SPI配置
-            byte[] getSpiCfg = { (byte)0x55, (byte)0xAA, (byte)0x00, (byte)0x01, (byte)0x02, 
-                                 (byte)0x01, (byte)0xf9,(byte)0x5a};
+            byte[] getSpiCfg = { 0x55, 0xAA, 0x00, 0x01, 0x02, 
+                                 0x01, 0xf9,0x5a};
             //获取I2C配置
-            byte[] getI2cCfg = { (byte)0x55, (byte)0xAA, (byte)0x00, (byte)0x01, (byte)0x03, 
-                                 (byte)0x01, (byte)0xf9,(byte)0x5a};
+            byte[] getI2cCfg = { 0x55, 0xAA, 0x00, 0x01, 0x03, 
+                                 0x01, 0xf9,0x5a};
 
             //获取电池电压
-            byte[] getBattery ={ (byte)0x55, (byte)0xAA, (byte)0x00, (byte)0x01, (byte)0x12, 
-                                  (byte)0x01, (byte)0xf9,(byte)0x5a };
+            byte[] getBattery ={ 0x55, 0xAA, 0x00, 0x01, 0x12, 
+                                  0x01, 0xf9,0x5a };
 
             // Each query gets its length and check fields filled in before anything is sent, so a
             // checksum failure cannot leave a half-sent batch.
@@ -423,8 +423,8 @@ namespace NEW_USP_SPI_I2C
         /***********************按钮处理事件*************************/
         private void btn_BasicSet_Click(object sender, EventArgs e)
         {
-            byte[] buf ={(byte)0x55, (byte)0xAA, (byte)0x00, (byte)0x01, (byte)0x02, (byte)0x00, 
-                         (byte)0x00, (byte)0x00, (byte)0x00, (byte)0x00, (byte)0x5A };
+            byte[] buf ={0x55, 0xAA, 0x00, 0x01, 0x02, 0x00, 
+                         0x00, 0x00, 0x00, 0x00, 0x5A };
 
             try
             {
@@ -664,7 +664,7 @@ namespace NEW_USP_SPI_I2C
                             masterI2cSend[tagIndex].realSendBuf[9] = 0x5A;
                             masterI2cSend[tagIndex].realSendLen = 10;
                             caculateXORAndLen(masterI2cSend[tagIndex].realSendBuf, (byte)masterI2cSend[tagIndex].realSendLen);
-                            caculateXORAndLen(masterI2cSend[tagIndex].realSendBuf, (byte)(10));
+                            caculateXORAndLen(masterI2cSend[tagIndex].realSendBuf, 10);
                         }
                     }
                 }
@@ -887,7 +887,7 @@ namespace NEW_USP_SPI_I2C
         private void btn_spiSendSingle(object sender, EventArgs e)
         {
             // The row is parsed again on every single send, so the latest edits are used.
-            int tagIndex = System.Convert.ToInt32(((Button)sender).Tag); //解析spi发送数据
+            int tagIndex = Convert.ToInt32(((Button)sender).Tag); //解析spi发送数据
             analyseSpiData(tagIndex);
             if (masterSend[tagIndex].isRealCanSend)
             {

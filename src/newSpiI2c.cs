@@ -232,9 +232,9 @@ namespace NEW_USP_SPI_I2C
         private TextBox txb_serialNum;
         private Label lb_isProVersion;
         private Button btn_getIsProVer;
-        private newSpiI2c.ComRecv_Class c_comReceive = new newSpiI2c.ComRecv_Class();
-        private newSpiI2c.spiSendDataClass[] masterSend = new newSpiI2c.spiSendDataClass[10];
-        private newSpiI2c.spiSendDataClass[] masterI2cSend = new newSpiI2c.spiSendDataClass[10];
+        private ComRecv_Class c_comReceive = new ComRecv_Class();
+        private spiSendDataClass[] masterSend = new spiSendDataClass[10];
+        private spiSendDataClass[] masterI2cSend = new spiSendDataClass[10];
 
         public newSpiI2c()
         {
@@ -251,7 +251,7 @@ namespace NEW_USP_SPI_I2C
             }.Start();
             for (int index = 0; index < 10; ++index)
             {
-                this.masterSend[index] = new newSpiI2c.spiSendDataClass();
+                this.masterSend[index] = new spiSendDataClass();
                 // Fixed frame heads: 85, 170 header, length placeholder 0, flag 1 (checksummed),
                 // then the command. The length and checksum are filled in later by
                 // caculateXORAndLen.
@@ -276,7 +276,7 @@ namespace NEW_USP_SPI_I2C
                 this.masterSend[index].sendB[4] = 3;
                 this.masterSend[index].sendB[5] = 0;
                 this.masterSend[index].sendB[8] = 90;
-                this.masterI2cSend[index] = new newSpiI2c.spiSendDataClass();
+                this.masterI2cSend[index] = new spiSendDataClass();
                 this.masterI2cSend[index].realSendBuf[0] = 85;
                 this.masterI2cSend[index].realSendBuf[1] = 170;
                 this.masterI2cSend[index].realSendBuf[2] = 0;
