@@ -215,8 +215,7 @@ namespace NEW_USP_SPI_I2C
             sendBuff[3] = 0x01;
             sendBuff[4] = 0x17;     //串口1
 
-            int index = Convert.ToInt32(((Button)sender).Tag);
-            switch (index)
+            switch (Convert.ToInt32(((Button)sender).Tag))
             {
                 case 0:                                 //发送配置
                     try

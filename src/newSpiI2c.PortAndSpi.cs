@@ -366,15 +366,13 @@ namespace NEW_USP_SPI_I2C
                         else
                         {
                             saveFileDialog.Filter = "文本文件(*.txt)|*.txt";
-                            saveFileDialog.FileName = "SPII2C数据-" + DateTime.Now.ToLocalTime().ToString("yyyy年MM月dd日HH点mm分");
+                            saveFileDialog.FileName = "SPII2C数据-" + DateTime.Now.ToString("yyyy年MM月dd日HH点mm分");
                             if (saveFileDialog.ShowDialog() == DialogResult.OK)
                             {
-                                StringBuilder stringBuilder = new StringBuilder();
-                                stringBuilder.Append(this.txb_DataShow.Text.ToString());
                                 // Opened in append mode: choosing an existing file adds the log to
                                 // its end instead of replacing it.
                                 StreamWriter sw = new StreamWriter(saveFileDialog.FileName, true, Encoding.UTF8);
-                                sw.Write(stringBuilder.ToString());
+                                sw.Write(txb_DataShow.Text);
                                 sw.Close();
                                 this.Invoke(new MethodInvoker(delegate
                                 {
@@ -746,7 +744,7 @@ namespace NEW_USP_SPI_I2C
                             {
                                 // A parse failure leaves the interval at 0, which then fails the
                                 // 20 ms minimum below, so the timer is not started.
-                                g_cycleInterVal = Convert.ToInt32(txb_SendCycleTime.Text.Substring(0, txb_SendCycleTime.Text.Length ));
+                                g_cycleInterVal = Convert.ToInt32(txb_SendCycleTime.Text);
                             }
                             catch
                             {
@@ -1032,7 +1030,7 @@ namespace NEW_USP_SPI_I2C
 
                             try
                             {
-                                g_i2cCycleInterVal = Convert.ToInt32(txb_cycleTime.Text.Substring(0, txb_cycleTime.Text.Length));
+                                g_i2cCycleInterVal = Convert.ToInt32(txb_cycleTime.Text);
                             }
                             catch
                             {
