@@ -57,19 +57,19 @@ namespace NEW_USP_SPI_I2C
             }
             else    // 为真表示全部发送
             {
-                bool isExitSend = false;
+                bool haveCheck = false;
                 for (int _i = 0; _i < 10; _i++)
                 {
                     if (masterI2cSend[_i].isCheck == true)
                     {
-                        isExitSend = true;
+                        haveCheck = true;
                         break;
                     }
                 }
 
-                if (isExitSend)
+                if (haveCheck)
                 {
-                    // The search loop below ends only because isExitSend confirmed that at least
+                    // The search loop below ends only because haveCheck confirmed that at least
                     // one slot is checked. Without that guard, an empty selection would spin here
                     // forever.
                     if (masterI2cSend[g_I2cCycleIndex].isCheck == false)    // 如果复选框没有被选中则找到选中的数据

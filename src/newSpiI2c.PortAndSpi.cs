@@ -300,38 +300,38 @@ namespace NEW_USP_SPI_I2C
             if (chb_pause_getStatus.Checked) return;
             if (!serialPort1.IsOpen) return;
 
-            //获取主从机 呼叫的通讯模式 配置
-            byte[] sendF ={0x55, 0xAA, 0x00, 0x01, 0x01, 0x01, 
+            //获取波特率和版本号
+            byte[] getBaud ={0x55, 0xAA, 0x00, 0x01, 0x01, 0x01, 
                           0xf9, 0x5a };
-            byte[] getSlaveCfg = { 0x55, 0xAA, 0x00, 0x01, 0xa0, 
+            byte[] getVersion = { 0x55, 0xAA, 0x00, 0x01, 0xa0, 
                            0xf9, 0x5a};
 
             //获取SPI配置
             byte[] getSpiCfg = { 0x55, 0xAA, 0x00, 0x01, 0x02, 
                                  0x01, 0xf9,0x5a};
-            //获取I2C配置
-            byte[] getI2cCfg = { 0x55, 0xAA, 0x00, 0x01, 0x03, 
+            //获取NSS电平
+            byte[] getNssLevel = { 0x55, 0xAA, 0x00, 0x01, 0x03, 
                                  0x01, 0xf9,0x5a};
 
-            //获取电池电压
-            byte[] getBattery ={ 0x55, 0xAA, 0x00, 0x01, 0x12, 
+            //获取I2C配置
+            byte[] getI2cCfg ={ 0x55, 0xAA, 0x00, 0x01, 0x12, 
                                   0x01, 0xf9,0x5a };
 
             // Each query gets its length and check fields filled in before anything is sent, so a
             // checksum failure cannot leave a half-sent batch.
-            caculateXORAndLen(sendF, (byte)sendF.Length);
-            caculateXORAndLen(getSlaveCfg, (byte)getSlaveCfg.Length);
+            caculateXORAndLen(getBaud, (byte)getBaud.Length);
+            caculateXORAndLen(getVersion, (byte)getVersion.Length);
             caculateXORAndLen(getSpiCfg, (byte)getSpiCfg.Length);
+            caculateXORAndLen(getNssLevel, (byte)getNssLevel.Length);
             caculateXORAndLen(getI2cCfg, (byte)getI2cCfg.Length);
-            caculateXORAndLen(getBattery, (byte)getBattery.Length);
 
             try
             {
-                seriportSendOrDispalyDebug(sendF, 0, sendF.Length);
-                seriportSendOrDispalyDebug(getSlaveCfg, 0, getSlaveCfg.Length);
+                seriportSendOrDispalyDebug(getBaud, 0, getBaud.Length);
+                seriportSendOrDispalyDebug(getVersion, 0, getVersion.Length);
                 seriportSendOrDispalyDebug(getSpiCfg, 0, getSpiCfg.Length);
+                seriportSendOrDispalyDebug(getNssLevel, 0, getNssLevel.Length);
                 seriportSendOrDispalyDebug(getI2cCfg, 0, getI2cCfg.Length);
-                seriportSendOrDispalyDebug(getBattery, 0, getBattery.Length);
             }
             catch { }
             
@@ -463,7 +463,7 @@ namespace NEW_USP_SPI_I2C
             CheckBox cb_isSend = pl_SendBatch.Controls["chb_Send" + tagIndex.ToString()] as CheckBox;
             ComboBox cmb_cf = pl_SendBatch.Controls["cmb_nssSetF" + tagIndex.ToString()] as ComboBox;
             ComboBox cmb_cb = pl_SendBatch.Controls["cmb_nssSetB" + tagIndex.ToString()] as ComboBox;
-            TextBox dataBuf = pl_SendBatch.Controls["txb_spiData" + tagIndex.ToString()] as TextBox;
+            TextBox txb_data = pl_SendBatch.Controls["txb_spiData" + tagIndex.ToString()] as TextBox;
 
             masterSend[tagIndex].disPlayString.Clear();
             masterSend[tagIndex].isRealCanSend = true;
@@ -485,7 +485,7 @@ namespace NEW_USP_SPI_I2C
             try
             {
                 //txbDataF每两个数字 用空格隔开 并使用正则表达式去除多余的空格
-                MatchCollection dataStr = Regex.Matches(Regex.Replace(dataBuf.Text,
+                MatchCollection dataStr = Regex.Matches(Regex.Replace(txb_data.Text,
                     @"[0-9a-fA-F][0-9a-fA-F]{0,1}", "$0 "), @"\b[0-9a-fA-F]+\b");
                 //把类似 “08 0A 20 03 6f 70”这样用空格分开的字符串 通过 能 byte类型存储 
                 List<byte> dataBufTx = new List<byte>();
@@ -550,7 +550,7 @@ namespace NEW_USP_SPI_I2C
             CheckBox cb_isSend = pa_i2cBatch.Controls["chb_i2cSend" + tagIndex.ToString()] as CheckBox;
             ComboBox cmb_cf = pa_i2cBatch.Controls["cmb_i2cConditionF" + tagIndex.ToString()] as ComboBox;
             ComboBox cmb_cb = pa_i2cBatch.Controls["cmb_i2cConditionB" + tagIndex.ToString()] as ComboBox;
-            TextBox dataBuf = pa_i2cBatch.Controls["txb_i2cData" + tagIndex.ToString()] as TextBox;
+            TextBox txb_data = pa_i2cBatch.Controls["txb_i2cData" + tagIndex.ToString()] as TextBox;
 
             masterI2cSend[tagIndex].disPlayString.Clear();
             masterI2cSend[tagIndex].isRealCanSend = true;
@@ -573,7 +573,7 @@ namespace NEW_USP_SPI_I2C
             try
             {
                 //txbDataF每两个数字 用空格隔开 并使用正则表达式去除多余的空格
-                MatchCollection dataStr = Regex.Matches(Regex.Replace(dataBuf.Text,
+                MatchCollection dataStr = Regex.Matches(Regex.Replace(txb_data.Text,
                      @"[0-9a-fA-F][0-9a-fA-F]{0,1}", "$0 "), @"\b[0-9a-fA-F]+\b");
                 //把类似 “08 0A 20 03 6f 70”这样用空格分开的字符串 通过 能 byte类型存储 
                 List<byte> dataBufTx = new List<byte>();
