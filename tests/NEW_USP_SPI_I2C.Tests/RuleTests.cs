@@ -3,11 +3,11 @@ using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using static NEW_USP_SPI_I2C.Tests.Frames;
-using static NEW_USP_SPI_I2C.Tests.JobTests;
+using static NEW_USP_SPI_I2C.Tests.FunctionTests;
 
 namespace NEW_USP_SPI_I2C.Tests
 {
-    /// <summary>The rules, branches and error paths the jobs rest on.</summary>
+    /// <summary>The rules, branches and error paths those functions rest on.</summary>
     public class RuleTests
     {
         private static object Row(Driver d, string rows, int n)

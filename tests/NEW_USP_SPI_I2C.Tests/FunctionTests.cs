@@ -9,8 +9,8 @@ using static NEW_USP_SPI_I2C.Tests.Frames;
 
 namespace NEW_USP_SPI_I2C.Tests
 {
-    /// <summary>One test a job, as the program joins it.</summary>
-    public class JobTests
+    /// <summary>One test for each of the form's functions, driven as the program starts it.</summary>
+    public class FunctionTests
     {
         [Fact]
         public void Start_OpensTheMainWindowAndLoadPreparesTheRows()
@@ -350,6 +350,9 @@ namespace NEW_USP_SPI_I2C.Tests
             using (Driver d = Driver.Open())
             {
                 d.Get<TabControl>("tabControl1").SelectedTab = d.Get<TabPage>("tabPage10");
+                // The press count is static, so another test's presses count here unless a sizing
+                // button has reset it.
+                d.Click("btn_UpDownShrink");
                 for (int press = 0; press < 8; press++)
                     d.Click("btnPin");
                 Assert.False(d.Get<GroupBox>("gb_cfg").Visible);
